@@ -8,9 +8,9 @@ public class playogg : MonoBehaviour
     public bool loop;
     
     /// <summary>
-    /// Unity never calls this on its own because the name is not Start.
+    /// Unity calls this once, when the script starts.
     /// </summary>
-    public void Starts()
+    public void Start()
     {
         renderer.material.mainTexture = movTex;
         movTex.Play();

@@ -57,4 +57,13 @@ public class ScriptTests
         cutscene.Update();
         Assert.False(playMovie.movTex.isPlaying || cutscene.movTex.isPlaying);
     }
+
+    [Fact]
+    public void PlayoggStartShowsPlaysAndLoops()
+    {
+        var script = new playogg { movTex = new MovieTexture() };
+        script.Start();
+        Assert.Same(script.movTex, script.renderer.material.mainTexture);
+        Assert.True(script.movTex.isPlaying && script.movTex.loop);
+    }
 }
