@@ -14,6 +14,6 @@ public class playogg : MonoBehaviour
     {
         renderer.material.mainTexture = movTex;
         movTex.Play();
-        movTex.loop = true;
+        movTex.loop = loop;
     }
 }
