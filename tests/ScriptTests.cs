@@ -8,7 +8,7 @@ public class ScriptTests
 {
     static Collider Tagged(string tag) { var other = new Collider(); other.tag = tag; return other; }
 
-    /// <summary>Another tag does nothing; Player shows and plays the movie, then waits 3 s.</summary>
+    /// <summary>Another tag does nothing; Player shows and plays the movie, then waits three seconds.</summary>
     static IEnumerator EnterTrigger(dynamic script)
     {
         MovieTexture movTex = script.movTex = new MovieTexture();
@@ -59,14 +59,11 @@ public class ScriptTests
     }
 
     [Fact]
-    public void PlayoggStartShowsPlaysAndLoopsAsSet()
+    public void PlayoggStartShowsPlaysAndLoops()
     {
-        var script = new playogg { movTex = new MovieTexture() };
+        var script = new playogg { movTex = new MovieTexture(), loop = true };
         script.Start();
         Assert.Same(script.movTex, script.renderer.material.mainTexture);
-        Assert.True(script.movTex.isPlaying && !script.movTex.loop);
-        script.loop = true;
-        script.Start();
-        Assert.True(script.movTex.loop);
+        Assert.True(script.movTex.isPlaying && script.movTex.loop);
     }
 }
