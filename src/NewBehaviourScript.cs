@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Empty behaviour; Start and Update run each frame cycle but do nothing.
+/// Empty behaviour; Start and Update do nothing.
 /// </summary>
 [Serializable]
 public class NewBehaviourScript : MonoBehaviour

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Empty behaviour; the class name differs from its file name.
+/// Empty behaviour; Start and Update are present but have no body.
 /// </summary>
 [Serializable]
 public class moie : MonoBehaviour
